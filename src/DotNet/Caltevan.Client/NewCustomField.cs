@@ -1,0 +1,11 @@
+namespace Caltevan.Client.Synchronization
+{
+    public class NewCustomField
+    {
+        public string Name;
+        public string Notes;
+        public string MatchPattern;
+        public string FormatPattern;
+        public bool RemoveMatchFromName;
+    }
+}

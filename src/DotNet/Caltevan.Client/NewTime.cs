@@ -1,0 +1,12 @@
+using System;
+
+namespace Caltevan.Client.Synchronization
+{
+	public class NewTime
+	{
+		public long TaskId;
+		public string Notes;
+		public string Start = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'");
+		public string End = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'");
+	}
+}

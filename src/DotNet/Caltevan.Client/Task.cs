@@ -1,0 +1,16 @@
+using Caltevan.Client.Synchronization;
+
+namespace Caltevan.Client.Synchronization
+{
+    public class Task
+    {
+        public long Id;
+        public bool Deleted;
+        public string Name;
+        public string Notes;
+        public string Due;
+        public string Complete;
+        public long? Estimate = null;
+        public Synchronization.CustomValue[] CustomValues = new Synchronization.CustomValue[0];
+    }
+}
