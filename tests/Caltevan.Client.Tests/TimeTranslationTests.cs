@@ -1,0 +1,58 @@
+using System;
+using Caltevan.Client.Synchronization;
+using Xunit;
+
+namespace Caltevan.Client.Tests
+{
+	public class TimeTranslationTests
+	{
+		static readonly DateTime Utc = new DateTime(2026, 12, 10, 9, 30, 15, DateTimeKind.Utc);
+
+		[Fact]
+		public void ReadsOnlyTheExactWireForm()
+		{
+			Assert.Equal(Utc.ToLocalTime(), TimeTranslation.GetDateTime("2026-12-10T09:30:15Z"));
+			Assert.Null(TimeTranslation.GetDateTime("2026-12-10 09:30:15Z"));
+			Assert.Null(TimeTranslation.GetDateTime("2026-12-10T09:30:15"));
+			Assert.Null(TimeTranslation.GetDateTime(""));
+			Assert.Null(TimeTranslation.GetDateTime(null));
+		}
+
+		[Fact]
+		public void WritesUtcWireFormThatReadsBack()
+		{
+			String written = TimeTranslation.GetDateTimeString(Utc.ToLocalTime());
+			Assert.Equal("2026-12-10T09:30:15Z", written);
+			Assert.Equal(written, TimeTranslation.GetDateTimeString(Utc));
+			Assert.Equal(written, TimeTranslation.GetDateTimeString((DateTime?)Utc));
+			Assert.Null(TimeTranslation.GetDateTimeString((DateTime?)null));
+			Assert.Equal(Utc.ToLocalTime(), TimeTranslation.GetDateTime(written));
+		}
+
+		[Fact]
+		public void DurationsAreWholeSeconds()
+		{
+			TimeSpan hourAndHalf = new TimeSpan(1, 30, 0);
+			Assert.Equal(hourAndHalf, TimeTranslation.GetTimeSpan(5400L));
+			Assert.Equal(hourAndHalf, TimeTranslation.GetTimeSpan((Int64?)5400));
+			Assert.Equal(5400L, TimeTranslation.GetTimeSpanLong(TimeSpan.FromSeconds(5400.9)));
+			Assert.Equal(5400L, TimeTranslation.GetTimeSpanLong((TimeSpan?)TimeSpan.FromSeconds(5400.9)));
+			Assert.Null(TimeTranslation.GetTimeSpan((Int64?)null));
+			Assert.Null(TimeTranslation.GetTimeSpanLong((TimeSpan?)null));
+		}
+
+		[Fact]
+		public void NewTimeStampsNowInWireForm()
+		{
+			DateTime before = DateTime.Now.AddSeconds(-1);
+			NewTime newTime = new NewTime();
+			DateTime after = DateTime.Now;
+			foreach (String stamp in new[] { newTime.Start, newTime.End })
+			{
+				DateTime? read = TimeTranslation.GetDateTime(stamp);
+				Assert.NotNull(read);
+				Assert.InRange((DateTime)read, before, after);
+			}
+		}
+	}
+}
