@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Caltevan.Client.Synchronization;
 using Xunit;
 
@@ -8,6 +9,14 @@ namespace Caltevan.Client.Tests
 	{
 		static readonly DateTime Utc = new DateTime(2026, 12, 10, 9, 30, 15, DateTimeKind.Utc);
 
+		static void UnderThaiCalendar(Action check)
+		{
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+			try { check(); }
+			finally { CultureInfo.CurrentCulture = culture; }
+		}
+
 		[Fact]
 		public void ReadsOnlyTheExactWireForm()
 		{
@@ -16,6 +25,7 @@ namespace Caltevan.Client.Tests
 			Assert.Null(TimeTranslation.GetDateTime("2026-12-10T09:30:15"));
 			Assert.Null(TimeTranslation.GetDateTime(""));
 			Assert.Null(TimeTranslation.GetDateTime(null));
+			UnderThaiCalendar(() => Assert.Equal(Utc.ToLocalTime(), TimeTranslation.GetDateTime("2026-12-10T09:30:15Z")));
 		}
 
 		[Fact]
@@ -27,6 +37,8 @@ namespace Caltevan.Client.Tests
 			Assert.Equal(written, TimeTranslation.GetDateTimeString((DateTime?)Utc));
 			Assert.Null(TimeTranslation.GetDateTimeString((DateTime?)null));
 			Assert.Equal(Utc.ToLocalTime(), TimeTranslation.GetDateTime(written));
+			UnderThaiCalendar(() => Assert.Equal(written, TimeTranslation.GetDateTimeString(Utc)));
+			UnderThaiCalendar(() => Assert.Equal(written, TimeTranslation.GetDateTimeString((DateTime?)Utc)));
 		}
 
 		[Fact]
@@ -46,8 +58,11 @@ namespace Caltevan.Client.Tests
 		{
 			DateTime before = DateTime.Now.AddSeconds(-1);
 			NewTime newTime = new NewTime();
+			NewTime thaiNewTime = null;
+			Time thaiTime = null;
+			UnderThaiCalendar(() => { thaiNewTime = new NewTime(); thaiTime = new Time(); });
 			DateTime after = DateTime.Now;
-			foreach (String stamp in new[] { newTime.Start, newTime.End })
+			foreach (String stamp in new[] { newTime.Start, newTime.End, thaiNewTime.Start, thaiNewTime.End, thaiTime.Start, thaiTime.End })
 			{
 				DateTime? read = TimeTranslation.GetDateTime(stamp);
 				Assert.NotNull(read);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Caltevan.Client.Synchronization
 {
@@ -8,7 +9,7 @@ namespace Caltevan.Client.Synchronization
 		public bool Deleted;
 		public long TaskId;
 		public string Notes;
-		public string Start = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'");
-		public string End = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'");
+		public string Start = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'", CultureInfo.InvariantCulture);
+		public string End = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'", CultureInfo.InvariantCulture);
 	}
 }

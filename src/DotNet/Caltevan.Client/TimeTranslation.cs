@@ -7,7 +7,7 @@ namespace Caltevan.Client.Synchronization
 	{
 		static public DateTime? GetDateTime(String dateTimeString)
 		{
-			if (DateTime.TryParseExact(dateTimeString, "yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'", null, DateTimeStyles.AssumeUniversal, out DateTime parsedValue))
+			if (DateTime.TryParseExact(dateTimeString, "yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out DateTime parsedValue))
 			{
 				return parsedValue.ToLocalTime();
 			}
@@ -19,7 +19,7 @@ namespace Caltevan.Client.Synchronization
 
 		static public String GetDateTimeString(DateTime dateTime)
 		{
-			return dateTime.ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'");
+			return dateTime.ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'", CultureInfo.InvariantCulture);
 		}
 
 		static public String GetDateTimeString(DateTime? dateTime)
@@ -27,7 +27,7 @@ namespace Caltevan.Client.Synchronization
 			if (dateTime != null)
 			{
 				DateTime notNullDateTime = (DateTime)dateTime;
-				return notNullDateTime.ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'");
+				return notNullDateTime.ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'", CultureInfo.InvariantCulture);
 			}
 			else
 				return null;
