@@ -37,8 +37,11 @@ namespace Caltevan.Client.Tests
 			Assert.Equal(written, TimeTranslation.GetDateTimeString((DateTime?)Utc));
 			Assert.Null(TimeTranslation.GetDateTimeString((DateTime?)null));
 			Assert.Equal(Utc.ToLocalTime(), TimeTranslation.GetDateTime(written));
-			UnderThaiCalendar(() => Assert.Equal(written, TimeTranslation.GetDateTimeString(Utc)));
-			UnderThaiCalendar(() => Assert.Equal(written, TimeTranslation.GetDateTimeString((DateTime?)Utc)));
+			UnderThaiCalendar(() =>
+			{
+				Assert.Equal(written, TimeTranslation.GetDateTimeString(Utc));
+				Assert.Equal(written, TimeTranslation.GetDateTimeString((DateTime?)Utc));
+			});
 		}
 
 		[Fact]

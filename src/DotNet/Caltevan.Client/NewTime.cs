@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 
 namespace Caltevan.Client.Synchronization
 {
@@ -7,7 +6,7 @@ namespace Caltevan.Client.Synchronization
 	{
 		public long TaskId;
 		public string Notes;
-		public string Start = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'", CultureInfo.InvariantCulture);
-		public string End = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'", CultureInfo.InvariantCulture);
+		public string Start = TimeTranslation.GetDateTimeString(DateTime.Now);
+		public string End = TimeTranslation.GetDateTimeString(DateTime.Now);
 	}
 }

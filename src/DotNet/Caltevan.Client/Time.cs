@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 
 namespace Caltevan.Client.Synchronization
 {
@@ -9,7 +8,7 @@ namespace Caltevan.Client.Synchronization
 		public bool Deleted;
 		public long TaskId;
 		public string Notes;
-		public string Start = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'", CultureInfo.InvariantCulture);
-		public string End = DateTime.Now.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'Z'", CultureInfo.InvariantCulture);
+		public string Start = TimeTranslation.GetDateTimeString(DateTime.Now);
+		public string End = TimeTranslation.GetDateTimeString(DateTime.Now);
 	}
 }
