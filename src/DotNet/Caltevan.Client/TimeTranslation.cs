@@ -26,8 +26,7 @@ namespace Caltevan.Client.Synchronization
 		{
 			if (dateTime != null)
 			{
-				DateTime notNullDateTime = (DateTime)dateTime;
-				return notNullDateTime.ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'", CultureInfo.InvariantCulture);
+				return ((DateTime)dateTime).ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'", CultureInfo.InvariantCulture);
 			}
 			else
 				return null;
