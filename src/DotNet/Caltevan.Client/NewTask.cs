@@ -7,6 +7,6 @@ namespace Caltevan.Client.Synchronization
         public string Due;
         public string Complete;
         public long? Estimate = null;
-        public Synchronization.CustomValue[] CustomValues;
+        public CustomValue[] CustomValues;
     }
 }

@@ -1,5 +1,3 @@
-using Caltevan.Client.Synchronization;
-
 namespace Caltevan.Client.Synchronization
 {
     public class Task
@@ -11,6 +9,6 @@ namespace Caltevan.Client.Synchronization
         public string Due;
         public string Complete;
         public long? Estimate = null;
-        public Synchronization.CustomValue[] CustomValues = new Synchronization.CustomValue[0];
+        public CustomValue[] CustomValues = new CustomValue[0];
     }
 }
