@@ -8,8 +8,8 @@ namespace Caltevan.Client.Example
 		static public int Main(String[] args)
 		{
 			String[] names = { "start", "end" };
-			DateTime[] times = new DateTime[2];
-			for (int i = 0; i < 2; i++)
+			DateTime[] times = new DateTime[names.Length];
+			for (int i = 0; i < names.Length; i++)
 			{
 				String text = i < args.Length ? args[i] : null;
 				DateTime? time = TimeTranslation.GetDateTime(text);
