@@ -26,7 +26,7 @@ namespace Caltevan.Client.Synchronization
 		{
 			if (dateTime != null)
 			{
-				return ((DateTime)dateTime).ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'", CultureInfo.InvariantCulture);
+				return GetDateTimeString((DateTime)dateTime);
 			}
 			else
 				return null;
